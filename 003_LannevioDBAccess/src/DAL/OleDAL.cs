@@ -1,0 +1,483 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Reflection;
+using System.Data.OleDb;
+using Lannevio.DBAccess.Common;
+using Lannevio.CommonUtility.Logger;
+
+namespace Lannevio.DBAccess.DAL
+{
+    public class OleDAL<T> : DAL<T>
+    {
+        public OleDAL()
+            : base()
+        {
+        }
+
+        #region for OleDAL
+
+        /// <summary>
+        /// Returns null, meaning "leave this property out", for null, empty strings, the default
+        /// DateTime, and int, byte or long values equal to 0. The parameter name is a fresh GUID
+        /// with its dashes removed, so names never collide within one statement.
+        /// </summary>
+        private OleDbParameter MakeParameterWithProperty(object _propValue)
+        {
+            if (_propValue == null)
+                return null;
+
+            OleDbParameter parameter = new OleDbParameter("@" + Guid.NewGuid().ToString().Replace("-", ""), _propValue);
+            Type type = _propValue.GetType();
+            if (type == (typeof(string)) || type == (typeof(char)))
+            {
+                if (string.IsNullOrEmpty(Convert.ToString(_propValue))) return null;
+                parameter.OleDbType = OleDbType.WChar;
+            }
+            else if (type == (typeof(DateTime)))
+            {
+                DateTime dt = Convert.ToDateTime(_propValue);
+                // Only the year, month, day, hour and second are compared; minutes are not
+                // checked.
+                if (dt.Year == 1 && dt.Month == 1 && dt.Day == 1 && dt.Hour == 0 && dt.Second == 0)
+                {
+                    return null;
+                }
+                parameter.OleDbType = OleDbType.Date;
+            }
+            else if (type == typeof(int) || type == typeof(byte))
+            {
+                if (Convert.ToInt32(_propValue) == 0) return null;
+                parameter.OleDbType = OleDbType.Integer;
+            }
+            else if (type == (typeof(long)))
+            {
+                if (Convert.ToInt64(_propValue) == 0) return null;
+                // A long is sent as OleDbType.Integer, which is a 32-bit type.
+                parameter.OleDbType = OleDbType.Integer;
+            }
+            else if (type == typeof(Single) || type == typeof(decimal))
+            {
+                parameter.OleDbType = OleDbType.Decimal;
+            }
+            else if (type == (typeof(double)))
+            {
+                parameter.OleDbType = OleDbType.Double;
+            }
+            else if (type == (typeof(Boolean)))
+            {
+                parameter.OleDbType = OleDbType.Boolean;
+            }
+            else if (type == (typeof(byte[])))
+            {
+                parameter.DbType = DbType.Binary;
+            }
+
+            return parameter;
+
+        }
+        /// <summary>
+        /// Builds SQL fragments from the model's public properties. Insert fills string1 with the
+        /// column list and string2 with the parameter names. Update fills string1 with the SET list
+        /// and string2 with the key condition. Delete and SelectByID put the key condition in both.
+        /// Properties whose names start with "_", and values that MakeParameterWithProperty drops,
+        /// are skipped.
+        /// </summary>
+        protected override void PrepareParametersFromObject(T oneModel, GeneralSqlType sqlType, bool bIsUpdateEmptyField, ref List<IDataParameter> listParameters, out string string1, out string string2)
+        {
+            string strEmpty = "";
+            string1 = string2 = strEmpty;
+            if (oneModel == null) return;
+
+            PropertyInfo[] pros = oneModel.GetType().GetProperties();
+
+            object iKey = -1;
+            bool keyFound = false;
+            for (int i = 0; i < pros.Length; i++)
+            {
+                PropertyInfo pro = pros[i];
+                if (pro.Name.StartsWith("_"))
+                    continue;
+                object proValue = pro.GetValue(oneModel, null);
+                OleDbParameter parameter1 = MakeParameterWithProperty(proValue);
+                if (parameter1 == null)
+                    continue;
+
+                bool isKeyProperty = !string.IsNullOrEmpty(DataTableInfo.DbKeyFieldName) &&
+                    DataTableInfo.DbKeyFieldName.ToLower() == pros[i].Name.ToLower();
+                // For Delete and SelectByID, any property that is not the key only sets a fallback
+                // condition with iKey inlined. Until the key has been read, iKey is still -1, so
+                // this gives "[key]=-1". Once the key property is reached, keyFound stops this
+                // fallback from overwriting the real condition.
+                if ((sqlType == GeneralSqlType.Delete || sqlType == GeneralSqlType.SelectByID) && !isKeyProperty)
+                {
+                    if (!keyFound)
+                        string2 = string1 = "[" + DataTableInfo.DbKeyFieldName + "]=" + iKey;
+                    continue;
+                }
+
+                listParameters.Add(parameter1);
+
+                //get keyValue 
+                Type type = proValue.GetType();
+                if (!string.IsNullOrEmpty(DataTableInfo.DbKeyFieldName) &&
+                    DataTableInfo.DbKeyFieldName.ToLower() == pros[i].Name.ToLower())
+                {
+                    if (type == (typeof(long)))
+                        iKey = (long)proValue;
+                    else if (type == (typeof(int)))
+                        iKey = (int)proValue;
+                    else if (type == (typeof(string)))
+                        iKey = (string)proValue;
+                    else
+                        iKey = proValue;
+                }
+
+                switch (sqlType)
+                {
+                    #region Insert sqlstr
+                    case GeneralSqlType.Insert:
+                        // The auto-increment column is left out of the insert column list, but its
+                        // parameter has already been added to listParameters.
+                        if (string.IsNullOrEmpty(DataTableInfo.DbAutoIncrementFieldName)
+                            || pro.Name.ToLower() != DataTableInfo.DbAutoIncrementFieldName.ToLower())
+                        {
+                            string1 += "[" + pros[i].Name + "],";
+                            string2 += parameter1.ParameterName + ",";
+                        }
+                        break;
+                    #endregion
+                    #region Update sqlstr
+                    case GeneralSqlType.Update:
+
+                        // The key becomes the WHERE condition in string2 and is never put in the
+                        // SET list.
+                        if (pros[i].Name.ToLower() != DataTableInfo.DbKeyFieldName.ToLower())
+                        {
+                            if (string.IsNullOrEmpty(DataTableInfo.DbAutoIncrementFieldName)
+                            || pro.Name.ToLower() != DataTableInfo.DbAutoIncrementFieldName.ToLower())
+                            {
+                                string1 += "[" + pros[i].Name + "]=" + parameter1.ParameterName + ",";
+                            }
+                        }
+                        else
+                        {
+                            string2 = "[" + pros[i].Name + "]=" + parameter1.ParameterName;
+                        }
+                        break;
+                    #endregion
+                    #region Delete Select sqlstr
+                    case GeneralSqlType.Delete:
+                    case GeneralSqlType.SelectByID:
+                        string2 = string1 = "[" + DataTableInfo.DbKeyFieldName + "]=" + parameter1.ParameterName;
+                        keyFound = true;
+                        break;
+                    #endregion
+
+
+                }
+            }
+        }
+        /// <summary>
+        /// Counts rows with the given key value; any count above zero means it exists.
+        /// </summary>
+        public override bool IsExist(object keyValue)
+        {
+            string strCommandDelete =
+               string.Format("select count(1) from {0} where {1}=@val", DataTableInfo.DbTableName, DataTableInfo.DbKeyFieldName);
+            OleDbParameter parameter = new OleDbParameter("@val", keyValue);
+            return this.ExecuteScalar<int>(strCommandDelete, parameter) > 0;
+        }
+
+        /// <summary>
+        /// 清空
+        /// </summary>
+        /// <param name="isTruncate">此参数无用</param>
+        public override int DeleteAll(bool isTruncate)
+        {
+            string strCommandDelete =
+                " delete from " + DataTableInfo.DbTableName;
+            return ExecuteNonQuery(strCommandDelete);
+        }
+        public override int AddOne(T dataObj)
+        {
+            return AddOne(dataObj, false);
+        }
+        public override int AddOne(T dataObj, bool bIsAddEmptyField)
+        {
+            List<IDataParameter> listParameters = new List<IDataParameter>();
+            string strCommand = GenerateSql(dataObj, GeneralSqlType.Insert, bIsAddEmptyField, ref listParameters);
+            int insertedCount = ExecuteNonQuery(strCommand, listParameters.ToArray());
+            // With an auto-increment field, the new id is read as max(field) on a separate
+            // connection. The key property gets that value and it is returned in place of the row
+            // count.
+            if (!string.IsNullOrEmpty(DataTableInfo.DbAutoIncrementFieldName))
+            {
+                strCommand = string.Format("select max({0}) from {1}", DataTableInfo.DbAutoIncrementFieldName,
+                    DataTableInfo.DbTableName);
+                insertedCount = this.ExecuteScalar<int>(strCommand);
+                dataObj.GetType().GetProperty(DataTableInfo.DbKeyFieldName).SetValue(dataObj, insertedCount, null);
+            }
+            return insertedCount;
+        }
+        public override int DeleteOne(object keyValue)
+        {
+            string strCommandDelete =
+                string.Format("Delete From {0} where {1}=@val", DataTableInfo.DbTableName, DataTableInfo.DbKeyFieldName);
+            IDataParameter parameter = new OleDbParameter("@val", keyValue);
+            return this.ExecuteNonQuery(System.Data.CommandType.Text, strCommandDelete, parameter);
+        }
+        /// <summary>
+        /// Runs one command in its own OleDbTransaction. An execution error is logged and rolled
+        /// back, and 0 is returned. Connection failures are logged and rethrown.
+        /// </summary>
+        public override int ExecuteTransaction(string strTransactionSql, bool isProcedure, params IDataParameter[] parameters)
+        {
+            int count = 0;
+            try
+            {
+                using (OleDbConnection conn = new OleDbConnection(_connectionString))
+                {
+                    OleDbCommand cmd = new OleDbCommand(strTransactionSql, conn);
+                    if (parameters != null)
+                    {
+                        foreach (IDataParameter parameter in parameters)
+                        {
+                            cmd.Parameters.Add((OleDbParameter)parameter);
+                        }
+                    }
+                    if (conn.State == ConnectionState.Closed) conn.Open();
+                    OleDbTransaction trans = conn.BeginTransaction();
+                    try
+                    {
+                        cmd.Transaction = trans;
+                        count = cmd.ExecuteNonQuery();
+                        trans.Commit();
+                    }
+                    catch (Exception ex)
+                    {
+                        Log4netHelper.Error("OleDAL<T>.ExecuteTransaction:" + strTransactionSql);
+                        Log4netHelper.Error(ex);
+                        trans.Rollback();
+                        count = 0;
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                Log4netHelper.Error("OleDAL<T>.ExecuteTransaction:" + strTransactionSql);
+                Log4netHelper.Error(ex);
+                throw;
+            }
+            return count;
+
+        }
+        /// <summary>
+        /// create a command and fill requirement properties
+        /// </summary>
+        public IDbCommand CreateCommand(OleDbConnection conn, System.Data.CommandType commandType, string commandText, IDataParameter[] commandParameters)
+        {
+            if (commandText == null || commandText == string.Empty)
+            {
+                throw new ArgumentNullException("commandText");
+            }
+
+            OleDbCommand cmd = new OleDbCommand(commandText, conn);//create command
+            cmd.CommandType = commandType;
+            if (commandParameters != null)
+            {
+                this.AttachParameters(cmd, commandParameters);
+            }
+            return cmd;
+        }
+
+        /// <summary>
+        /// Nothing to release: every method opens and closes its own connection.
+        /// </summary>
+        protected override void Dispose(bool disposing) { }
+
+        /// <summary>
+        /// execute the transaction and return related tables
+        /// </summary>
+        /// <param name="commandType">sql command type</param>
+        /// <param name="commandText">command text</param>
+        /// <param name="tableNames">the mapping name list</param>
+        /// <param name="commandParameters">commmand parameters</param>
+        /// <returns>return a dataset containers all tables filled by query info</returns>
+        public override System.Data.DataSet ExecuteDataSet(System.Data.CommandType commandType, string commandText,
+            string[] tableNames, params System.Data.IDataParameter[] commandParameters)
+        {
+            using (OleDbConnection connection = new OleDbConnection(this.ConnectionString))
+            {
+                OleDbCommand cmd = (OleDbCommand)CreateCommand(connection, commandType, commandText, commandParameters);
+                using (OleDbDataAdapter adapter = new OleDbDataAdapter(cmd))  //create adapter
+                {
+                    if (tableNames != null && tableNames.Length > 0)
+                    {
+                        // The adapter names result sets "Table", "Table1", "Table2" and so on. The
+                        // i-th entry of tableNames is mapped to the i-th result set.
+                        for (int i = 0; i < tableNames.Length; i++)
+                        {
+                            string temTableName = null;
+                            if (i == 0)
+                            {
+                                temTableName = "Table";
+                            }
+                            else
+                            {
+                                temTableName = "Table" + i.ToString();
+                            }
+                            adapter.TableMappings.Add(temTableName, tableNames[i]); //generate mapping
+                        }
+
+                    }
+
+                    DataSet ds = new DataSet();
+                    try
+                    {
+                        connection.Open();
+                        // Errors while filling are logged and swallowed, so the caller gets an
+                        // empty or partly filled DataSet.
+                        adapter.Fill(ds); //fill dataset by executing sql
+                        cmd.Parameters.Clear();
+                        ds.AcceptChanges();
+                    }
+                    catch (Exception ex)
+                    {
+                        Log4netHelper.Error("OleDAL<T>.ExecuteDataSet:" + commandText);
+                        Log4netHelper.Error(ex);
+                    }
+                    finally
+                    {
+                        if (connection.State == ConnectionState.Open) connection.Close(); connection.Dispose();
+                    }
+                    return ds;
+                }
+
+            }
+
+        }
+
+        /// <summary>
+        /// when execute INSERT , UPDATE or DELETE  transaction use follow method
+        /// </summary>
+        /// <param name="commandType">sql command type</param>
+        /// <param name="commandText">command string</param>
+        /// <param name="commandParameters">commmand parameters</param>
+        public override int ExecuteNonQuery(System.Data.CommandType commandType, string commandText,
+            params System.Data.IDataParameter[] commandParameters)
+        {
+            using (OleDbConnection connection = new OleDbConnection(this.ConnectionString))
+            {
+
+                OleDbCommand cmd = (OleDbCommand)CreateCommand(connection, commandType, commandText, commandParameters);
+
+                int retInt = -1;
+                try
+                {
+                    connection.Open();
+                    // Returns -1 when the command fails; the error is logged and not thrown.
+                    retInt = cmd.ExecuteNonQuery();
+                    cmd.Parameters.Clear();
+                }
+                catch (Exception ex)
+                {
+                    Log4netHelper.Error("OleDAL<T>.ExecuteNonQuery:" + commandText);
+                    Log4netHelper.Error(ex);
+                }
+                finally
+                {
+                    if (connection.State == ConnectionState.Open) connection.Close(); connection.Dispose();
+                }
+                return retInt;
+            }
+        }
+
+        /// <summary>
+        /// execute command and return a IDataReader with content
+        /// </summary>
+        /// <param name="commandType">sql command type</param>
+        /// <param name="commandText">command text</param>
+        /// <param name="commandParameters">commmand parameters</param>
+        /// <returns>return a IDataReader with query result</returns>
+        public override IDataReader ExecuteReader(System.Data.CommandType commandType, string commandText,
+            params System.Data.IDataParameter[] commandParameters)
+        {
+            OleDbConnection connection = new OleDbConnection(this.ConnectionString);
+            OleDbDataReader myReader = null;
+            try
+            {
+                OleDbCommand cmd = (OleDbCommand)CreateCommand(connection, commandType, commandText, commandParameters);
+                connection.Open();
+                myReader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
+                cmd.Parameters.Clear();
+            }
+            catch (OleDbException)
+            {
+                Log4netHelper.Error("you allways had a datareader" + commandText);
+                throw new Exception("you allways had a datareader");
+            }
+            finally
+            {
+                if (myReader == null) connection.Dispose();
+            }
+            return myReader;
+
+        }
+
+
+
+        /// <summary>
+        /// just return a scalar value
+        /// </summary>
+        /// <typeparam name="ReturnType">the type of the return value</typeparam>
+        /// <param name="commandText">sql string</param>
+        /// <param name="commandParameters">execute parameters</param>
+        /// <returns>the result of the sql</returns>
+        public override ReturnType ExecuteScalar<ReturnType>(string commandText, params System.Data.IDataParameter[] commandParameters)
+        {
+            return this.ExecuteScalar<ReturnType>(System.Data.CommandType.Text, commandText, commandParameters);
+        }
+        /// <summary>
+        /// Execute the transaction and return the first column of the fist row
+        /// </summary>
+        /// <typeparam name="ReturnType">the type of the return value</typeparam>
+        /// <param name="cmdType">the type of the sql</param>
+        /// <param name="commandText">the query string</param>
+        /// <param name="commandParameters">execute parameters</param>
+        public override ReturnType ExecuteScalar<ReturnType>(System.Data.CommandType cmdType, string commandText, params System.Data.IDataParameter[] commandParameters)
+        {
+            using (OleDbConnection connection = new OleDbConnection(this.ConnectionString))
+            {
+                OleDbCommand cmd = (OleDbCommand)CreateCommand(connection, cmdType, commandText, commandParameters);
+                object retValue = null;
+                try
+                {
+                    connection.Open();
+                    retValue = cmd.ExecuteScalar();
+                    // DBNull is mapped to null, and null is returned as default(ReturnType). A
+                    // failed query also gives default(ReturnType). The final cast is an unboxing
+                    // cast, so the provider's type must match ReturnType exactly.
+                    if (retValue != null && retValue.GetType().Name == "DBNull")
+                    {
+                        retValue = null;
+                    }
+                    cmd.Parameters.Clear();
+                }
+                catch (Exception ex)
+                {
+                    Log4netHelper.Error("OleDAL<T>.ExecuteScalar<ReturnType>:" + commandText);
+                    Log4netHelper.Error(ex);
+                }
+                finally
+                {
+                    if (connection.State == ConnectionState.Open) connection.Close(); connection.Dispose();
+                }
+                return retValue == null ? default(ReturnType) : (ReturnType)retValue;
+            }
+
+        }
+        #endregion
+    }
+
+}
