@@ -37,9 +37,7 @@ namespace Lannevio.DBAccess.DAL
             else if (type == (typeof(DateTime)))
             {
                 DateTime dt = Convert.ToDateTime(_propValue);
-                // Only the year, month, day, hour and second are compared; minutes are not
-                // checked.
-                if (dt.Year == 1 && dt.Month == 1 && dt.Day == 1 && dt.Hour == 0 && dt.Second == 0)
+                if (dt.Year == 1 && dt.Month == 1 && dt.Day == 1 && dt.Hour == 0 && dt.Minute == 0 && dt.Second == 0)
                 {
                     return null;
                 }
@@ -53,8 +51,7 @@ namespace Lannevio.DBAccess.DAL
             else if (type == (typeof(long)))
             {
                 if (Convert.ToInt64(_propValue) == 0) return null;
-                // A long is sent as OleDbType.Integer, which is a 32-bit type.
-                parameter.OleDbType = OleDbType.Integer;
+                parameter.OleDbType = OleDbType.BigInt;
             }
             else if (type == typeof(Single) || type == typeof(decimal))
             {

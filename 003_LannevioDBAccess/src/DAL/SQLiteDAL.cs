@@ -289,7 +289,7 @@ namespace Lannevio.DBAccess.DAL
                 {
                     conn.Open();
                     SQLiteCommand cmd = conn.CreateCommand();
-                    cmd.CommandText = insertSql + "\r\n select @@identity;";
+                    cmd.CommandText = insertSql + "\r\n select last_insert_rowid();";
                     cmd.CommandType = CommandType.Text;
                     SQLiteDataReader reader = cmd.ExecuteReader();
                     if (reader.Read())
@@ -470,103 +470,17 @@ namespace Lannevio.DBAccess.DAL
 
         public override bool CreateDatabase(string strDbName, string strDbFolder)
         {
-            // The result of the drop is ignored, so a database that does not exist yet does not
-            // stop creation.
-            ExecuteNonQuery("drop database " + strDbName);
-            string strSql = @"CREATE DATABASE [{0}] ON  PRIMARY 
-            ( NAME = N'Test', FILENAME = N'{1}\{0}.mdf' , SIZE = 3072KB , MAXSIZE = UNLIMITED, FILEGROWTH = 1024KB )
-             LOG ON 
-            ( NAME = N'Test_log', FILENAME = N'{1}\{0}_log.ldf' , SIZE = 1024KB , MAXSIZE = 2048GB , FILEGROWTH = 10%);
-            ";
-            strSql = string.Format(strSql, strDbName, strDbFolder);
-            // A negative result means the statement with file placement failed, so the plain
-            // CREATE DATABASE form is tried instead.
-            if (ExecuteNonQuery(strSql) < 0) return this.CreateDatabase(strDbName);
-            else
-                return true;
+            return CreateDatabaseBySql(strDbName, strDbFolder);
         }
 
         public override bool CreateDatabase(string strDbName)
         {
-            ExecuteNonQuery("drop database " + strDbName);
-            string strSql = "CREATE DATABASE " + strDbName;
-            return (ExecuteNonQuery(strSql) > -1);
+            return CreateDatabaseBySql(strDbName);
         }
 
         public override int ExecuteSqlScript(string sqlFile)
         {
-            int iRTN = -1;
-            int iFlag = 0, iErr = 0;
-            if (!System.IO.File.Exists(sqlFile))
-            {
-                LogHelper.WriteLog(string.Format("sql file not exists!", sqlFile));
-                return -1;
-            }
-            using (System.IO.StreamReader sr = new System.IO.StreamReader(sqlFile))
-            {
-                char splitLine = ' ';
-                string sLine = string.Empty, WrapLn = "\r\n",
-                        strEnd = ";", strTailer = "/", strComment = "-",
-                        strCmd = string.Empty;
-
-                while (true)
-                {
-                    sLine = sr.ReadLine();
-                    if (sLine == null)
-                    {
-                        break;
-                    }
-
-                    // Lines beginning with "/" or "-" are skipped whole, so "--" comments and "/"
-                    // terminators never reach the command buffer; a comment after code on the same
-                    // line is kept.
-                    if (sLine.StartsWith(strTailer) || sLine.StartsWith(strComment))
-                        continue;
-
-                    // Only trailing spaces are trimmed, so a line ending in ";" followed by a tab
-                    // is not seen as a statement end and keeps accumulating into the next one.
-                    sLine = sLine.TrimEnd(splitLine);
-                    strCmd += sLine;
-                    // A statement is sent as soon as the accumulated text ends in ";", so a
-                    // semicolon at a line end inside a string literal or trigger body splits the
-                    // statement there.
-                    if (strCmd.EndsWith(strEnd))
-                    {
-                        try
-                        {
-                            ++iFlag;
-                            // ExecuteNonQuery logs and returns -1 instead of throwing on a
-                            // database error, so the negative result is what counts most failures;
-                            // the catch covers errors raised before execution, such as an empty
-                            // connection string.
-                            if (this.ExecuteNonQuery(strCmd) < 0) ++iErr;
-                        }
-                        catch (Exception ex)
-                        {
-                            ++iErr;
-                            LogHelper.WriteLog(strCmd + WrapLn + ex.Message);
-                        }
-
-                        strCmd = string.Empty;
-                    }
-                    else
-                    {
-                        // Line breaks are re-inserted between accumulated lines so that tokens on
-                        // separate lines stay separated once joined.
-                        if (strCmd.Length > 0) strCmd += WrapLn;
-                    }
-                }
-
-            }
-
-            // Result codes: 1 when every statement ran cleanly, 0 when no statement ran, -1 when
-            // some but not all failed, -2 when every statement failed. A clean run leaves 1 in
-            // place because the next test also requires iErr == 0 with iFlag == 0.
-            if (iFlag > 0 && iErr == 0) iRTN = 1;
-            if (iFlag == 0 && iErr == 0) iRTN = 0;
-            else if (iFlag > iErr && iErr > 0) iRTN = -1;
-            else if (iFlag == iErr) iRTN = -2;
-            return iRTN;
+            return RunSqlScript(sqlFile);
         }
     }
 }

@@ -1,0 +1,121 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Reflection;
+using Lannevio.CommonUtility.DbProperties;
+
+namespace Lannevio.DBAccess.Common
+{
+    /// <summary>
+    /// 根据实体产生sql语句，SqlServer 与 SQLite 共用，只有参数的类型不同。
+    /// 名字以"_"开头的属性和空值（null、空字符串、默认日期、为0的int/byte/long）不参与语句；
+    /// 插入时不包含自动增长字段；更新时关键字作为条件。
+    /// </summary>
+    public static class SqlStringGenerator
+    {
+        public static DbDataTableInfo GetEntityTableInfo(Type type)
+        {
+            foreach (object attr in type.GetCustomAttributes(typeof(DbEntityAttribute), true))
+            {
+                DbEntityAttribute entityAttr = (DbEntityAttribute)attr;
+                return new DbDataTableInfo
+                {
+                    DbTableName = entityAttr.TableName,
+                    DbKeyFieldName = entityAttr.KeyFieldName,
+                    DbAutoIncrementFieldName = entityAttr.AutoIncFieldName
+                };
+            }
+            return null;
+        }
+
+        private static bool IsEmptyValue(object value)
+        {
+            if (value == null) return true;
+            if (value is string || value is char) return string.IsNullOrEmpty(Convert.ToString(value));
+            if (value is DateTime)
+            {
+                DateTime dt = (DateTime)value;
+                return dt.Year == 1 && dt.Month == 1 && dt.Day == 1 && dt.Hour == 0 && dt.Minute == 0 && dt.Second == 0;
+            }
+            if (value is int || value is byte) return Convert.ToInt32(value) == 0;
+            if (value is long) return (long)value == 0;
+            return false;
+        }
+
+        private static bool SameName(string name1, string name2)
+        {
+            return !string.IsNullOrEmpty(name1) && !string.IsNullOrEmpty(name2) && name1.ToLower() == name2.ToLower();
+        }
+
+        /// <summary>
+        /// Insert: string1 为字段列表，string2 为参数列表；Update: string1 为 set 列表，string2 为关键字条件；
+        /// Delete、SelectByID: 两者都是关键字条件。列表都以","结尾。
+        /// </summary>
+        public static void PrepareParametersFromObject(object oneModel, DbDataTableInfo tableInfo, GeneralSqlType sqlType, bool bIsUpdateEmptyField,
+            ref List<IDataParameter> listParameters, out string string1, out string string2, Func<string, object, IDataParameter> makeParameter)
+        {
+            string1 = string2 = "";
+            if (oneModel == null) return;
+
+            foreach (PropertyInfo pro in oneModel.GetType().GetProperties())
+            {
+                if (pro.Name.StartsWith("_")) continue;
+                object proValue = pro.GetValue(oneModel, null);
+                if (IsEmptyValue(proValue)) continue;
+
+                bool isKey = SameName(pro.Name, tableInfo.DbKeyFieldName);
+                bool isAutoInc = SameName(pro.Name, tableInfo.DbAutoIncrementFieldName);
+                if ((sqlType == GeneralSqlType.Insert && isAutoInc)
+                    || (sqlType == GeneralSqlType.Update && isAutoInc && !isKey)
+                    || ((sqlType == GeneralSqlType.Delete || sqlType == GeneralSqlType.SelectByID) && !isKey))
+                    continue;
+
+                IDataParameter parameter = makeParameter("@" + Guid.NewGuid().ToString().Replace("-", ""), proValue);
+                listParameters.Add(parameter);
+                switch (sqlType)
+                {
+                    case GeneralSqlType.Insert:
+                        string1 += "[" + pro.Name + "],";
+                        string2 += parameter.ParameterName + ",";
+                        break;
+                    case GeneralSqlType.Update:
+                        if (isKey)
+                            string2 = "[" + pro.Name + "]=" + parameter.ParameterName;
+                        else
+                            string1 += "[" + pro.Name + "]=" + parameter.ParameterName + ",";
+                        break;
+                    case GeneralSqlType.Delete:
+                    case GeneralSqlType.SelectByID:
+                        string2 = string1 = "[" + pro.Name + "]=" + parameter.ParameterName;
+                        break;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 产生sql语句，规则同 DAL&lt;T&gt;.GenerateSql。
+        /// </summary>
+        public static string GenerateSql(DbDataTableInfo tableInfo, object oneModel, GeneralSqlType sqlType, bool bIsUpdateEmptyField,
+            ref List<IDataParameter> paramList, Func<string, object, IDataParameter> makeParameter)
+        {
+            string fieldNames, valuesOrParams;
+            switch (sqlType)
+            {
+                case GeneralSqlType.Insert:
+                    PrepareParametersFromObject(oneModel, tableInfo, sqlType, bIsUpdateEmptyField, ref paramList, out fieldNames, out valuesOrParams, makeParameter);
+                    return string.Format("insert into {0} ({1}) values ({2})", tableInfo.DbTableName, fieldNames.TrimEnd(','), valuesOrParams.TrimEnd(','));
+                case GeneralSqlType.Update:
+                    PrepareParametersFromObject(oneModel, tableInfo, sqlType, bIsUpdateEmptyField, ref paramList, out fieldNames, out valuesOrParams, makeParameter);
+                    return string.Format("update {0} set {1} where {2}", tableInfo.DbTableName, fieldNames.TrimEnd(','), valuesOrParams);
+                case GeneralSqlType.Delete:
+                    return string.Format("delete from {0} where {1}={2}", tableInfo.DbTableName, tableInfo.DbKeyFieldName, paramList[0].ParameterName);
+                case GeneralSqlType.Exist:
+                    return string.Format("select count(1) from {0} where {1}={2}", tableInfo.DbTableName, tableInfo.DbKeyFieldName, paramList[0].ParameterName);
+                case GeneralSqlType.SelectByID:
+                    return string.Format("select * from {0} where {1}={2}", tableInfo.DbTableName, tableInfo.DbKeyFieldName, paramList[0].ParameterName);
+                default:
+                    return "select * from " + tableInfo.DbTableName;
+            }
+        }
+    }
+}

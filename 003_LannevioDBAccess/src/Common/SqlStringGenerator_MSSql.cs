@@ -1,0 +1,28 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+
+namespace Lannevio.DBAccess.Common
+{
+    /// <summary>
+    /// SqlServer 的sql语句，参数为 SqlParameter。
+    /// </summary>
+    public static class SqlStringGenerator_MSSql
+    {
+        public static DbDataTableInfo GetEntityTableInfo(Type type)
+        {
+            return SqlStringGenerator.GetEntityTableInfo(type);
+        }
+
+        public static string GenerateSql(Type type, object oneModel, GeneralSqlType sqlType, bool bIsUpdateEmptyField, ref List<IDataParameter> paramList)
+        {
+            return SqlStringGenerator.GenerateSql(GetEntityTableInfo(type), oneModel, sqlType, bIsUpdateEmptyField, ref paramList, MakeParameter);
+        }
+
+        private static IDataParameter MakeParameter(string name, object value)
+        {
+            return new SqlParameter(name, value);
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SQLite;
+
+namespace Lannevio.DBAccess.Common
+{
+    /// <summary>
+    /// SQLite 的sql语句，参数为 SQLiteParameter。
+    /// </summary>
+    public static class SqlStringGenerator_SQLite
+    {
+        public static string GenerateSql(Type type, object oneModel, GeneralSqlType sqlType, bool bIsUpdateEmptyField, ref List<IDataParameter> paramList)
+        {
+            return SqlStringGenerator.GenerateSql(SqlStringGenerator.GetEntityTableInfo(type), oneModel, sqlType, bIsUpdateEmptyField, ref paramList, MakeParameter);
+        }
+
+        public static void PrepareParametersFromObject(object oneModel, DbDataTableInfo tableInfo, GeneralSqlType sqlType, bool bIsUpdateEmptyField,
+            ref List<IDataParameter> listParameters, out string string1, out string string2)
+        {
+            SqlStringGenerator.PrepareParametersFromObject(oneModel, tableInfo, sqlType, bIsUpdateEmptyField, ref listParameters, out string1, out string2, MakeParameter);
+        }
+
+        private static IDataParameter MakeParameter(string name, object value)
+        {
+            return new SQLiteParameter(name, value);
+        }
+    }
+}
