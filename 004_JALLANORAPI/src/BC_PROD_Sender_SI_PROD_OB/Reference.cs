@@ -171,4 +171,39 @@ namespace JALLANOR.API.BC_PROD_Sender_SI_PROD_OB {
             }
         }
     }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://mes.jallanor.com/interfaces/PROD")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class DT_PROD_Resp {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1586.0")]
+    public delegate void SI_PROD_OBCompletedEventHandler(object sender, SI_PROD_OBCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1586.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SI_PROD_OBCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SI_PROD_OBCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public DT_PROD_Resp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DT_PROD_Resp)(this.results[0]));
+            }
+        }
+    }
 }

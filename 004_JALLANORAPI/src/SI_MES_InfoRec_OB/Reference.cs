@@ -421,6 +421,32 @@ namespace JALLANOR.API.SI_MES_InfoRec_OB {
             }
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1586.0")]
+    public delegate void SI_MES_InfoRec_OBCompletedEventHandler(object sender, SI_MES_InfoRec_OBCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1586.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SI_MES_InfoRec_OBCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SI_MES_InfoRec_OBCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ZSMM_MES_IR_SYNC[] ET_INFORECORD_INFO {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ZSMM_MES_IR_SYNC[])(this.results[0]));
+            }
+        }
+    }
 }
 
 #pragma warning restore 1591
