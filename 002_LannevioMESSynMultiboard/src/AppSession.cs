@@ -39,7 +39,7 @@ namespace Lannevio.MES.SynMultiboard
                 // Any failure, including a missing proxy or a missing StrConn entry, is reported
                 // and logged rather than thrown, so the type still initializes.
                 MessagePool.FireEvent_OnMsg("服务器连接失败:" + ee.Message);
-                Logger.NLogHelper.Error(ee);
+                Lannevio.CommonUtility.Logger.NLogHelper.Error(ee);
             }
         }
 
