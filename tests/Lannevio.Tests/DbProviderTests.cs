@@ -52,8 +52,7 @@ namespace Lannevio.Tests
         [Fact]
         public void GetInstance_FollowsDbTypeAndFindsTheConnectionString()
         {
-            string dir = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "/";
-            string appConfig = dir + "Application.config", appXml = dir + "Application.xml";
+            string appConfig = StandIn.BaseDirectory + "Application.config", appXml = StandIn.BaseDirectory + "Application.xml";
             try
             {
                 Assert.Equal("SqlDAL`1|Data Source=arg.db", InDomain(null, "Data Source=arg.db"));
@@ -88,7 +87,7 @@ namespace Lannevio.Tests
             File.WriteAllText(configFile, Config(dbType, "Data Source=own.db"));
             AppDomainSetup setup = new AppDomainSetup
             {
-                ApplicationBase = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "/",
+                ApplicationBase = StandIn.BaseDirectory,
                 ConfigurationFile = configFile
             };
             AppDomain domain = AppDomain.CreateDomain("GetInstance", null, setup);

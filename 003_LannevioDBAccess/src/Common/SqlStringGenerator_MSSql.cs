@@ -20,6 +20,12 @@ namespace Lannevio.DBAccess.Common
             return SqlStringGenerator.GenerateSql(GetEntityTableInfo(type), oneModel, sqlType, bIsUpdateEmptyField, ref paramList, MakeParameter);
         }
 
+        public static void PrepareParametersFromObject(object oneModel, DbDataTableInfo tableInfo, GeneralSqlType sqlType, bool bIsUpdateEmptyField,
+            ref List<IDataParameter> listParameters, out string string1, out string string2)
+        {
+            SqlStringGenerator.PrepareParametersFromObject(oneModel, tableInfo, sqlType, bIsUpdateEmptyField, ref listParameters, out string1, out string2, MakeParameter);
+        }
+
         private static IDataParameter MakeParameter(string name, object value)
         {
             return new SqlParameter(name, value);

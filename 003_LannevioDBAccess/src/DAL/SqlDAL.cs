@@ -20,8 +20,7 @@ namespace Lannevio.DBAccess.DAL
 
         protected override void PrepareParametersFromObject(T oneModel, GeneralSqlType sqlType, bool bIsUpdateEmptyField, ref List<IDataParameter> listParameters, out string string1, out string string2)
         {
-            SqlStringGenerator.PrepareParametersFromObject(oneModel, this.DataTableInfo, sqlType, bIsUpdateEmptyField, ref listParameters, out string1, out string2,
-                (name, value) => new SqlParameter(name, value));
+            SqlStringGenerator_MSSql.PrepareParametersFromObject(oneModel, this.DataTableInfo, sqlType, bIsUpdateEmptyField, ref listParameters, out string1, out string2);
         }
 
         public override bool CheckConn()
