@@ -13,6 +13,10 @@ namespace Lannevio.TORVEMEX {
         /// <param name="userName">用户名</param>
         /// <param name="pwd">密码</param>
         public static void Initialize(string userName,string pwd) {
+            //凭据只在 HTTP Basic 认证时随请求发送
+            BasicHttpBinding binding = (BasicHttpBinding)MESProxy.Endpoint.Binding;
+            binding.Security.Mode = BasicHttpSecurityMode.TransportCredentialOnly;
+            binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.Basic;
             MESProxy.ClientCredentials.UserName.UserName = userName;
             MESProxy.ClientCredentials.UserName.Password = pwd;
         }

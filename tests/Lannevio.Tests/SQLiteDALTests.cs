@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SQLite;
 using System.IO;
 using Lannevio.CommonUtility.DbProperties;
 using Lannevio.DBAccess.DAL;
@@ -14,6 +15,11 @@ namespace Lannevio.Tests
         public long ID { get; set; }
         public string Code { get; set; }
         public long Qty { get; set; }
+    }
+
+    public class Shelf
+    {
+        public string Code { get; set; }
     }
 
     public class SQLiteDALTests : IDisposable
@@ -98,6 +104,51 @@ namespace Lannevio.Tests
             int itemCount;
             Assert.Equal(2, dal.CalculateTablePageCount(dal.ExecuteDataTable(null), 2, out itemCount));
             Assert.Equal(3, itemCount);
+        }
+
+        [Fact]
+        public void EmptyFieldsAndNulls_FollowTheFlagAndTheDefaults()
+        {
+            Part a = new Part { Code = "A", Qty = 5 };
+            dal.AddOne(a);
+            a.Code = "";
+            a.Qty = 0;
+            Assert.Equal(1, dal.UpdateOne(a, true));
+            Assert.Equal(0, dal.GetOne(a.ID).Qty);
+
+            dal.ExecuteNonQuery("insert into Part (Code, Qty) values (null, null)");
+            Part nulls = dal.GetOne(2L);
+            Assert.Equal("", nulls.Code);
+            Assert.Equal(-1, nulls.Qty);
+        }
+
+        [Fact]
+        public void EntityWithoutDbEntity_UsesItsTypeName_AndDeleteMultiTakesAnyKey()
+        {
+            SQLiteDAL<Shelf> shelves = new SQLiteDAL<Shelf> { ConnectionString = dal.ConnectionString };
+            shelves.ExecuteNonQuery("create table Shelf (Code TEXT)");
+            Assert.Equal(1, shelves.AddOne(new Shelf { Code = "S-1" }));
+            shelves.AddOne(new Shelf { Code = "it's" });
+            Assert.Equal(2, shelves.GetSome(null).Count);
+
+            shelves.DataTableInfo.DbKeyFieldName = "Code";
+            Assert.Equal(2, shelves.DeleteMulti("S-1, it's"));
+            Assert.Equal(0, shelves.DeleteAll(false));
+        }
+
+        [Fact]
+        public void FailedQueriesThrow_AndAClosedReaderReleasesItsConnection()
+        {
+            SQLiteDAL<Shelf> noTable = new SQLiteDAL<Shelf> { ConnectionString = dal.ConnectionString };
+            Assert.Throws<SQLiteException>(() => noTable.GetSome(null));
+            Assert.Throws<SQLiteException>(() => noTable.IsExist("S-1"));
+
+            long openConnections = SQLiteConnection.OpenCount - SQLiteConnection.CloseCount;
+            using (IDataReader reader = dal.ExecuteReader("select Code from Part"))
+            {
+                Assert.False(reader.Read());
+            }
+            Assert.Equal(openConnections, SQLiteConnection.OpenCount - SQLiteConnection.CloseCount);
         }
 
         [Fact]

@@ -31,6 +31,12 @@ namespace Lannevio.Tests
             APIProxies.Initialize("operator", "secret");
             Assert.Equal("Connected", APIProxies.MESProxy.TryConnect());
 
+            // A MES that asks for sign-in gets the credentials that Initialize set.
+            StandIn.WriteTorvemexConfig(StandIn.Host + "/Basic");
+            APIProxies.MESProxy = null;
+            APIProxies.Initialize("operator", "secret");
+            Assert.Equal("Connected", APIProxies.MESProxy.TryConnect());
+
             standIn.Stop();
             try
             {

@@ -8,8 +8,8 @@ namespace Lannevio.DBAccess.Common
 {
     /// <summary>
     /// 根据实体产生sql语句，SqlServer 与 SQLite 共用，只有参数的类型不同。
-    /// 名字以"_"开头的属性和空值（null、空字符串、默认日期、为0的int/byte/long）不参与语句；
-    /// 插入时不包含自动增长字段；更新时关键字作为条件。
+    /// 名字以"_"开头的属性和空值（null、默认日期，以及不保存空字段时的空字符串、为0的int/byte/long）不参与语句；
+    /// 插入时不包含自动增长字段；更新时关键字作为条件。没有 DbEntity 特性的类型以类型名为表名。
     /// </summary>
     public static class SqlStringGenerator
     {
@@ -28,15 +28,24 @@ namespace Lannevio.DBAccess.Common
             return null;
         }
 
-        private static bool IsEmptyValue(object value)
+        /// <summary>
+        /// 同 DAL&lt;T&gt; 的默认构造：没有 DbEntity 特性时以类型名为表名。
+        /// </summary>
+        public static DbDataTableInfo GetTableInfo(Type type)
+        {
+            return GetEntityTableInfo(type) ?? new DbDataTableInfo { DbTableName = type.Name };
+        }
+
+        private static bool IsEmptyValue(object value, bool bIsUpdateEmptyField)
         {
             if (value == null) return true;
-            if (value is string || value is char) return string.IsNullOrEmpty(Convert.ToString(value));
             if (value is DateTime)
             {
                 DateTime dt = (DateTime)value;
                 return dt.Year == 1 && dt.Month == 1 && dt.Day == 1 && dt.Hour == 0 && dt.Minute == 0 && dt.Second == 0;
             }
+            if (bIsUpdateEmptyField) return false;
+            if (value is string || value is char) return string.IsNullOrEmpty(Convert.ToString(value));
             if (value is int || value is byte) return Convert.ToInt32(value) == 0;
             if (value is long) return (long)value == 0;
             return false;
@@ -61,7 +70,7 @@ namespace Lannevio.DBAccess.Common
             {
                 if (pro.Name.StartsWith("_")) continue;
                 object proValue = pro.GetValue(oneModel, null);
-                if (IsEmptyValue(proValue)) continue;
+                if (IsEmptyValue(proValue, bIsUpdateEmptyField)) continue;
 
                 bool isKey = SameName(pro.Name, tableInfo.DbKeyFieldName);
                 bool isAutoInc = SameName(pro.Name, tableInfo.DbAutoIncrementFieldName);

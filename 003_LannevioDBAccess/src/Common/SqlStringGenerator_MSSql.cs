@@ -17,7 +17,7 @@ namespace Lannevio.DBAccess.Common
 
         public static string GenerateSql(Type type, object oneModel, GeneralSqlType sqlType, bool bIsUpdateEmptyField, ref List<IDataParameter> paramList)
         {
-            return SqlStringGenerator.GenerateSql(GetEntityTableInfo(type), oneModel, sqlType, bIsUpdateEmptyField, ref paramList, MakeParameter);
+            return SqlStringGenerator.GenerateSql(SqlStringGenerator.GetTableInfo(type), oneModel, sqlType, bIsUpdateEmptyField, ref paramList, MakeParameter);
         }
 
         public static void PrepareParametersFromObject(object oneModel, DbDataTableInfo tableInfo, GeneralSqlType sqlType, bool bIsUpdateEmptyField,

@@ -24,6 +24,8 @@ namespace Lannevio.DBAccess.DAL
 
         protected abstract void PrepareParametersFromObject(T oneModel, GeneralSqlType sqlType, bool bIsUpdateEmptyField, ref List<IDataParameter> listParameters, out string string1, out string string2);
 
+        protected abstract IDataParameter CreateParameter(string parameterName, object value);
+
         public abstract bool IsExist(object keyValue);
 
         public abstract int DeleteAll(bool isTruncate);
@@ -83,7 +85,7 @@ namespace Lannevio.DBAccess.DAL
                     break;
                 }
             }
-            else
+            if (_dataTableInfo == null)
                 _dataTableInfo = new DbDataTableInfo
                 {
                     DbTableName = typeof(T).Name
@@ -271,11 +273,11 @@ namespace Lannevio.DBAccess.DAL
                 if (valueType == typeof(int) || valueType == typeof(long))
                 {
                     if (CommonMethod.SafeGetIntFromObj(keyValue, -1) > 0) return this.UpdateOne(dataObj, bIsSaveEmptyField);
-                    else return this.AddOne(dataObj);
+                    else return this.AddOne(dataObj, bIsSaveEmptyField);
                 }
                 else if (valueType == typeof(string))
                 {
-                    if (string.IsNullOrEmpty((string)keyValue)) return this.AddOne(dataObj);
+                    if (string.IsNullOrEmpty((string)keyValue)) return this.AddOne(dataObj, bIsSaveEmptyField);
                     else return this.UpdateOne(dataObj, bIsSaveEmptyField);
                 }
                 else
@@ -307,7 +309,7 @@ namespace Lannevio.DBAccess.DAL
         }
 
         /// <summary>
-        /// 形如：keyValues=‘1,2,3’，请注意拼接字符串会导致sql注入攻击。
+        /// 形如：keyValues=‘1,2,3’，字符串关键字可带单引号。每个关键字都以参数传入。
         /// </summary>
         /// <param name="keyValues"></param>
         /// <returns></returns>
@@ -321,8 +323,12 @@ namespace Lannevio.DBAccess.DAL
                 return -1;
             }
 
-            string sql = string.Format("Delete From {0} where {1} in ({2})", this._dataTableInfo.DbTableName, this._dataTableInfo.DbKeyFieldName, keyValues);
-            return this.ExecuteNonQuery(sql);
+            List<IDataParameter> parameters = new List<IDataParameter>();
+            foreach (string keyValue in keyValues.Split(','))
+                parameters.Add(this.CreateParameter("@key" + parameters.Count, keyValue.Trim().Trim('\'')));
+            string sql = string.Format("Delete From {0} where {1} in ({2})", this._dataTableInfo.DbTableName, this._dataTableInfo.DbKeyFieldName,
+                string.Join(",", parameters.ConvertAll(p => p.ParameterName)));
+            return this.ExecuteNonQuery(sql, parameters.ToArray());
         }
 
         /// <summary>
@@ -453,14 +459,14 @@ namespace Lannevio.DBAccess.DAL
                         //关于空值什么的。
                         if (row[pi.Name] == DBNull.Value)
                         {
-                            if (IsNumeric(row[pi.Name])) pi.SetValue(obj, -1, null);
+                            if (IsNumeric(pi.PropertyType)) pi.SetValue(obj, -1, null);
                             else
                             {
-                                if (row[pi.Name].GetType() == typeof(string))
+                                if (pi.PropertyType == typeof(string))
                                 {
                                     pi.SetValue(obj, "", null);
                                 }
-                                else if (row[pi.Name].GetType() == typeof(bool))
+                                else if (pi.PropertyType == typeof(bool))
                                 {
                                     pi.SetValue(obj, row[pi.Name], null);
                                 }
@@ -523,14 +529,16 @@ namespace Lannevio.DBAccess.DAL
             {
                 foreach (IDataParameter p in commandParameters)
                 {
+                    bool isAttached = false;
                     foreach (IDataParameter collectionParam in command.Parameters)
                     {
                         if (p.ParameterName == collectionParam.ParameterName)
                         {
+                            isAttached = true;
                             break;
                         }
                     }
-                    if (p != null)
+                    if (p != null && !isAttached)
                     {
                         // Check for derived output value with no value assigned
                         if ((p.Direction == ParameterDirection.InputOutput ||
@@ -687,35 +695,40 @@ namespace Lannevio.DBAccess.DAL
             // Retrieve the RecordSet data.
             int index = 0;
             int end = from + count;
-            while (dataReader.Read())
+            try
             {
-
-                if (index++ >= from)
+                while (dataReader.Read())
                 {
-                    DataRow dataRow = DT.NewRow();
-                    for (int i = 0; i < dataReader.FieldCount; i++)
+
+                    if (index++ >= from)
                     {
-                        string name = dataReader.GetName(i);
-
-                        // Add the column to the DataTable schema if it
-                        // doesn't already exist.
-                        if (DT.Columns.IndexOf(name) == -1)
+                        DataRow dataRow = DT.NewRow();
+                        for (int i = 0; i < dataReader.FieldCount; i++)
                         {
-                            DT.Columns.Add(name, dataReader.GetFieldType(i));
-                        }
-                        dataRow[name] = dataReader.GetValue(i);
-                    }
-                    DT.Rows.Add(dataRow);
-                }
+                            string name = dataReader.GetName(i);
 
-                if (count != 0 && end <= index)
-                {
-                    break;
+                            // Add the column to the DataTable schema if it
+                            // doesn't already exist.
+                            if (DT.Columns.IndexOf(name) == -1)
+                            {
+                                DT.Columns.Add(name, dataReader.GetFieldType(i));
+                            }
+                            dataRow[name] = dataReader.GetValue(i);
+                        }
+                        DT.Rows.Add(dataRow);
+                    }
+
+                    if (count != 0 && end <= index)
+                    {
+                        break;
+                    }
                 }
             }
-
-            // Clean up.
-            dataReader.Close();
+            finally
+            {
+                // Clean up.
+                dataReader.Close();
+            }
 
             // Refresh DataSet.
             dataSet.AcceptChanges();
@@ -727,9 +740,8 @@ namespace Lannevio.DBAccess.DAL
             DAL<T>.FillData(reader, dataSet, tableName, from, count);
         }
 
-        protected bool IsNumeric(object obj)
+        protected bool IsNumeric(Type t)
         {
-            Type t = obj.GetType();
             return t == typeof(int) || t == typeof(float) || t == typeof(decimal)
                 || t == typeof(double) || t == typeof(bool) || t == typeof(short)
                 || t == typeof(long);

@@ -49,13 +49,15 @@ namespace Lannevio.DBAccess.DAL
             ConnectionString = strConn;
         }
         /// <summary>
-        /// Opens a new connection and transaction on each call. The connection and transaction from
-        /// an earlier call are replaced without being closed here.
+        /// Opens a new connection and transaction on each call. A transaction from an earlier call
+        /// that is still open is rolled back and its connection closed first.
         /// </summary>
         public void BeginTransaction()
         {
             if (string.IsNullOrEmpty(ConnectionString))
                 throw new NoConnectionStringException();
+
+            RollbackTransaction();
 
             m_conn = new SqlConnection(ConnectionString);
             m_conn.Open();
@@ -77,8 +79,8 @@ namespace Lannevio.DBAccess.DAL
             }
         }
         /// <summary>
-        /// A failed rollback is logged and not rethrown. IsTransactionBegin stays true and the
-        /// connection stays open until Dispose.
+        /// A failed rollback is logged and not rethrown. Either way the connection is closed and the
+        /// flag is cleared, so the data methods throw until BeginTransaction is called again.
         /// </summary>
         public void RollbackTransaction()
         {
@@ -93,6 +95,9 @@ namespace Lannevio.DBAccess.DAL
                     Log4netHelper.Error("Error: can not rollback transaction.");
                     Log4netHelper.Error(ex);
                 }
+                m_conn.Close();
+                m_conn.Dispose();
+                IsTransactionBegin = false;
             }
         }
         #region 基础方法 Method
@@ -217,7 +222,7 @@ namespace Lannevio.DBAccess.DAL
             if (!string.IsNullOrEmpty(tableInfo.DbKeyFieldName) && !string.IsNullOrEmpty(tableInfo.DbAutoIncrementFieldName)
                 && tableInfo.DbKeyFieldName.ToLower() == tableInfo.DbAutoIncrementFieldName.ToLower())
             {
-                strSql += "\r\n select @@identity";
+                strSql += "\r\n select SCOPE_IDENTITY()";
                 SqlDataReader dr = (SqlDataReader)ExecuteReader(strSql, listParameters.ToArray());
                 int newKeyValue = -1;
                 if (dr.Read())

@@ -18,11 +18,12 @@ namespace Lannevio.DBAccess.DAL
         #region for OleDAL
 
         /// <summary>
-        /// Returns null, meaning "leave this property out", for null, empty strings, the default
-        /// DateTime, and int, byte or long values equal to 0. The parameter name is a fresh GUID
-        /// with its dashes removed, so names never collide within one statement.
+        /// Returns null, meaning "leave this property out", for null and the default DateTime, and,
+        /// unless bIsEmptyField is set, for empty strings and int, byte or long values equal to 0.
+        /// The parameter name is a fresh GUID with its dashes removed, so names never collide
+        /// within one statement.
         /// </summary>
-        private OleDbParameter MakeParameterWithProperty(object _propValue)
+        private OleDbParameter MakeParameterWithProperty(object _propValue, bool bIsEmptyField)
         {
             if (_propValue == null)
                 return null;
@@ -31,7 +32,7 @@ namespace Lannevio.DBAccess.DAL
             Type type = _propValue.GetType();
             if (type == (typeof(string)) || type == (typeof(char)))
             {
-                if (string.IsNullOrEmpty(Convert.ToString(_propValue))) return null;
+                if (!bIsEmptyField && string.IsNullOrEmpty(Convert.ToString(_propValue))) return null;
                 parameter.OleDbType = OleDbType.WChar;
             }
             else if (type == (typeof(DateTime)))
@@ -45,12 +46,12 @@ namespace Lannevio.DBAccess.DAL
             }
             else if (type == typeof(int) || type == typeof(byte))
             {
-                if (Convert.ToInt32(_propValue) == 0) return null;
+                if (!bIsEmptyField && Convert.ToInt32(_propValue) == 0) return null;
                 parameter.OleDbType = OleDbType.Integer;
             }
             else if (type == (typeof(long)))
             {
-                if (Convert.ToInt64(_propValue) == 0) return null;
+                if (!bIsEmptyField && Convert.ToInt64(_propValue) == 0) return null;
                 parameter.OleDbType = OleDbType.BigInt;
             }
             else if (type == typeof(Single) || type == typeof(decimal))
@@ -78,7 +79,8 @@ namespace Lannevio.DBAccess.DAL
         /// column list and string2 with the parameter names. Update fills string1 with the SET list
         /// and string2 with the key condition. Delete and SelectByID put the key condition in both.
         /// Properties whose names start with "_", and values that MakeParameterWithProperty drops,
-        /// are skipped.
+        /// are skipped. OLE DB binds parameters by position, so listParameters gets exactly the
+        /// parameters that are written into the statement, in the order they appear there.
         /// </summary>
         protected override void PrepareParametersFromObject(T oneModel, GeneralSqlType sqlType, bool bIsUpdateEmptyField, ref List<IDataParameter> listParameters, out string string1, out string string2)
         {
@@ -90,13 +92,14 @@ namespace Lannevio.DBAccess.DAL
 
             object iKey = -1;
             bool keyFound = false;
+            OleDbParameter keyParameter = null;
             for (int i = 0; i < pros.Length; i++)
             {
                 PropertyInfo pro = pros[i];
                 if (pro.Name.StartsWith("_"))
                     continue;
                 object proValue = pro.GetValue(oneModel, null);
-                OleDbParameter parameter1 = MakeParameterWithProperty(proValue);
+                OleDbParameter parameter1 = MakeParameterWithProperty(proValue, bIsUpdateEmptyField);
                 if (parameter1 == null)
                     continue;
 
@@ -112,8 +115,6 @@ namespace Lannevio.DBAccess.DAL
                         string2 = string1 = "[" + DataTableInfo.DbKeyFieldName + "]=" + iKey;
                     continue;
                 }
-
-                listParameters.Add(parameter1);
 
                 //get keyValue 
                 Type type = proValue.GetType();
@@ -134,13 +135,13 @@ namespace Lannevio.DBAccess.DAL
                 {
                     #region Insert sqlstr
                     case GeneralSqlType.Insert:
-                        // The auto-increment column is left out of the insert column list, but its
-                        // parameter has already been added to listParameters.
+                        // The auto-increment column and its parameter are left out of the insert.
                         if (string.IsNullOrEmpty(DataTableInfo.DbAutoIncrementFieldName)
                             || pro.Name.ToLower() != DataTableInfo.DbAutoIncrementFieldName.ToLower())
                         {
                             string1 += "[" + pros[i].Name + "],";
                             string2 += parameter1.ParameterName + ",";
+                            listParameters.Add(parameter1);
                         }
                         break;
                     #endregion
@@ -148,18 +149,20 @@ namespace Lannevio.DBAccess.DAL
                     case GeneralSqlType.Update:
 
                         // The key becomes the WHERE condition in string2 and is never put in the
-                        // SET list.
+                        // SET list; its parameter is added after the SET parameters.
                         if (pros[i].Name.ToLower() != DataTableInfo.DbKeyFieldName.ToLower())
                         {
                             if (string.IsNullOrEmpty(DataTableInfo.DbAutoIncrementFieldName)
                             || pro.Name.ToLower() != DataTableInfo.DbAutoIncrementFieldName.ToLower())
                             {
                                 string1 += "[" + pros[i].Name + "]=" + parameter1.ParameterName + ",";
+                                listParameters.Add(parameter1);
                             }
                         }
                         else
                         {
                             string2 = "[" + pros[i].Name + "]=" + parameter1.ParameterName;
+                            keyParameter = parameter1;
                         }
                         break;
                     #endregion
@@ -167,6 +170,7 @@ namespace Lannevio.DBAccess.DAL
                     case GeneralSqlType.Delete:
                     case GeneralSqlType.SelectByID:
                         string2 = string1 = "[" + DataTableInfo.DbKeyFieldName + "]=" + parameter1.ParameterName;
+                        listParameters.Add(parameter1);
                         keyFound = true;
                         break;
                     #endregion
@@ -174,6 +178,13 @@ namespace Lannevio.DBAccess.DAL
 
                 }
             }
+            if (keyParameter != null)
+                listParameters.Add(keyParameter);
+        }
+
+        protected override IDataParameter CreateParameter(string parameterName, object value)
+        {
+            return new OleDbParameter(parameterName, value);
         }
         /// <summary>
         /// Counts rows with the given key value; any count above zero means it exists.
@@ -204,18 +215,30 @@ namespace Lannevio.DBAccess.DAL
         {
             List<IDataParameter> listParameters = new List<IDataParameter>();
             string strCommand = GenerateSql(dataObj, GeneralSqlType.Insert, bIsAddEmptyField, ref listParameters);
-            int insertedCount = ExecuteNonQuery(strCommand, listParameters.ToArray());
-            // With an auto-increment field, the new id is read as max(field) on a separate
-            // connection. The key property gets that value and it is returned in place of the row
-            // count.
-            if (!string.IsNullOrEmpty(DataTableInfo.DbAutoIncrementFieldName))
+            if (string.IsNullOrEmpty(DataTableInfo.DbAutoIncrementFieldName))
+                return ExecuteNonQuery(strCommand, listParameters.ToArray());
+            // With an auto-increment field, the new id is read with @@identity on the insert's own
+            // connection, so another client's insert is never taken for it. The key property gets
+            // that value and it is returned in place of the row count; a failed insert returns -1.
+            using (OleDbConnection connection = new OleDbConnection(this.ConnectionString))
             {
-                strCommand = string.Format("select max({0}) from {1}", DataTableInfo.DbAutoIncrementFieldName,
-                    DataTableInfo.DbTableName);
-                insertedCount = this.ExecuteScalar<int>(strCommand);
-                dataObj.GetType().GetProperty(DataTableInfo.DbKeyFieldName).SetValue(dataObj, insertedCount, null);
+                int insertedCount = -1;
+                try
+                {
+                    connection.Open();
+                    if (CreateCommand(connection, CommandType.Text, strCommand, listParameters.ToArray()).ExecuteNonQuery() > 0)
+                    {
+                        insertedCount = Convert.ToInt32(CreateCommand(connection, CommandType.Text, "select @@identity", null).ExecuteScalar());
+                        dataObj.GetType().GetProperty(DataTableInfo.DbKeyFieldName).SetValue(dataObj, insertedCount, null);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    Log4netHelper.Error("OleDAL<T>.AddOne:" + strCommand);
+                    Log4netHelper.Error(ex);
+                }
+                return insertedCount;
             }
-            return insertedCount;
         }
         public override int DeleteOne(object keyValue)
         {
@@ -333,8 +356,8 @@ namespace Lannevio.DBAccess.DAL
                     try
                     {
                         connection.Open();
-                        // Errors while filling are logged and swallowed, so the caller gets an
-                        // empty or partly filled DataSet.
+                        // Errors while filling are logged and thrown, so a failed query never
+                        // comes back as an empty or partly filled DataSet.
                         adapter.Fill(ds); //fill dataset by executing sql
                         cmd.Parameters.Clear();
                         ds.AcceptChanges();
@@ -343,6 +366,7 @@ namespace Lannevio.DBAccess.DAL
                     {
                         Log4netHelper.Error("OleDAL<T>.ExecuteDataSet:" + commandText);
                         Log4netHelper.Error(ex);
+                        throw;
                     }
                     finally
                     {
@@ -453,8 +477,8 @@ namespace Lannevio.DBAccess.DAL
                     connection.Open();
                     retValue = cmd.ExecuteScalar();
                     // DBNull is mapped to null, and null is returned as default(ReturnType). A
-                    // failed query also gives default(ReturnType). The final cast is an unboxing
-                    // cast, so the provider's type must match ReturnType exactly.
+                    // failed query is logged and thrown. The final cast is an unboxing cast, so
+                    // the provider's type must match ReturnType exactly.
                     if (retValue != null && retValue.GetType().Name == "DBNull")
                     {
                         retValue = null;
@@ -465,6 +489,7 @@ namespace Lannevio.DBAccess.DAL
                 {
                     Log4netHelper.Error("OleDAL<T>.ExecuteScalar<ReturnType>:" + commandText);
                     Log4netHelper.Error(ex);
+                    throw;
                 }
                 finally
                 {

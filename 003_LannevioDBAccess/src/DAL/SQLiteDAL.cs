@@ -21,6 +21,11 @@ namespace Lannevio.DBAccess.DAL
             SqlStringGenerator_SQLite.PrepareParametersFromObject(oneModel, this.DataTableInfo, sqlType, bIsUpdateEmptyField, ref listParameters, out string1, out string2);
         }
 
+        protected override IDataParameter CreateParameter(string parameterName, object value)
+        {
+            return new SQLiteParameter(parameterName, value);
+        }
+
         public override bool CheckConn()
         {
             try
@@ -49,7 +54,7 @@ namespace Lannevio.DBAccess.DAL
                 this.DataTableInfo.DbKeyFieldName);
             SQLiteParameter par = new SQLiteParameter("@val", keyValue);
             // count(1) always returns one row, so any positive count means the key exists. When
-            // the scalar query fails, this also reports false.
+            // the scalar query fails, the error is thrown.
             return this.ExecuteScalar<int>(strSql, par) > 0;
         }
 
@@ -248,8 +253,8 @@ namespace Lannevio.DBAccess.DAL
                     try
                     {
                         conn.Open();
-                        // A fill error is only logged, and the possibly empty or partial DataSet
-                        // is still returned.
+                        // A fill error is logged and thrown, so a failed query never comes back as
+                        // an empty or partial DataSet.
                         adpter.Fill(dataset);
                         cmd.Parameters.Clear();
                         dataset.AcceptChanges();
@@ -258,6 +263,7 @@ namespace Lannevio.DBAccess.DAL
                     {
                         Log4netHelper.Error("SQLiteDAL<T>.ExecuteDataSet:" + commandText);
                         Log4netHelper.Error(ex);
+                        throw;
                     }
                     finally
                     {
@@ -372,8 +378,9 @@ namespace Lannevio.DBAccess.DAL
         }
 
         /// <summary>
-        /// The reader is returned open, and the connection comes back through the out parameter, so
-        /// the caller must close both. On failure the error is logged and rethrown.
+        /// The reader is returned open, and closing it closes the connection, which also comes back
+        /// through the out parameter. On failure the connection is disposed and the error is logged
+        /// and rethrown.
         /// </summary>
         public IDataReader ExecuteReader(CommandType commandType, string commandText, out SQLiteConnection conn, IDataParameter[] commandParameters)
         {
@@ -387,13 +394,14 @@ namespace Lannevio.DBAccess.DAL
             {
                 SQLiteCommand cmd = this.CreateCommand(conn, commandType, commandText, commandParameters);
                 conn.Open();
-                reader = cmd.ExecuteReader();
+                reader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
                 // Parameters are detached once the reader is open; the reader has already bound
                 // them.
                 cmd.Parameters.Clear();
             }
             catch (Exception ex)
             {
+                conn.Dispose();
                 Log4netHelper.Error(ex);
 
                 string strPars = "\r\n";
@@ -450,6 +458,7 @@ namespace Lannevio.DBAccess.DAL
                 {
                     Log4netHelper.Error("SqlDAL<T>.ExecuteScalar:" + commandText);
                     Log4netHelper.Error(ex);
+                    throw;
                 }
                 finally
                 {
@@ -459,7 +468,7 @@ namespace Lannevio.DBAccess.DAL
             }
             // Values of another type go through Convert.ChangeType; for example a count(1)
             // arriving as a 64-bit integer becomes an int for ExecuteScalar<int>. A query failure
-            // is only logged, so the caller cannot tell it apart from a NULL or zero result.
+            // is logged and thrown, so it is never taken for a NULL or zero result.
             return ret != null ? (ret is ReturnType ? (ReturnType)ret : (ReturnType)Convert.ChangeType(ret, typeof(ReturnType))) : default(ReturnType);
         }
 

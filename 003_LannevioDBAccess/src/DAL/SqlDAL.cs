@@ -23,6 +23,11 @@ namespace Lannevio.DBAccess.DAL
             SqlStringGenerator_MSSql.PrepareParametersFromObject(oneModel, this.DataTableInfo, sqlType, bIsUpdateEmptyField, ref listParameters, out string1, out string2);
         }
 
+        protected override IDataParameter CreateParameter(string parameterName, object value)
+        {
+            return new SqlParameter(parameterName, value);
+        }
+
         public override bool CheckConn()
         {
             try
@@ -174,6 +179,7 @@ namespace Lannevio.DBAccess.DAL
                     {
                         Log4netHelper.Error("SqlDAL<T>.ExecuteDataSet:" + commandText);
                         Log4netHelper.Error(ex);
+                        throw;
                     }
                     return dataset;
                 }
@@ -281,6 +287,7 @@ namespace Lannevio.DBAccess.DAL
                 {
                     Log4netHelper.Error("SqlDAL<T>.ExecuteScalar:" + commandText);
                     Log4netHelper.Error(ex);
+                    throw;
                 }
             }
             return ret != null ? (ret is ReturnType ? (ReturnType)ret : (ReturnType)Convert.ChangeType(ret, typeof(ReturnType))) : default(ReturnType);

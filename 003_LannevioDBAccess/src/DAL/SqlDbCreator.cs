@@ -83,15 +83,14 @@ namespace Lannevio.DBAccess.DAL
         /// </summary>
         private static bool CreateDb(string strMasterConn, string strDbName)
         {
-            // Lower-casing lets the later "database=master;" text match regardless of case. It
-            // also lower-cases every other value in the connection string. If the string lacks
-            // that exact text, the script runs against the original connection.
-            strMasterConn = strMasterConn.ToLower();
             DAL<object> dalDbTest = DAL<object>.GetInstance(strMasterConn);
             try
             {
                 dalDbTest.CreateDatabase(strDbName);
-                dalDbTest.ConnectionString = strMasterConn.Replace("database=master;", "database=" + strDbName + ";");
+                // The script runs in the new database, whichever key names it in the master connection.
+                SqlConnectionStringBuilder dbConn = new SqlConnectionStringBuilder(strMasterConn);
+                dbConn.InitialCatalog = strDbName;
+                dalDbTest.ConnectionString = dbConn.ConnectionString;
                 //运行数据库创建脚本
                 return dalDbTest.ExecuteSqlScript(AppDomain.CurrentDomain.BaseDirectory + "setup.sql") > -1;
             }
