@@ -360,6 +360,7 @@ namespace Lannevio.DBAccess.DAL
                 m_conn.Dispose();
             }
             m_conn = null;
+            IsTransactionBegin = false;
 
             GC.Collect();
         }
