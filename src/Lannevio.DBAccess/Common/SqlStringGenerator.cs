@@ -57,13 +57,13 @@ namespace Lannevio.DBAccess.Common
         }
 
         /// <summary>
-        /// Insert: string1 为字段列表，string2 为参数列表；Update: string1 为 set 列表，string2 为关键字条件；
+        /// Insert: fieldNames 为字段列表，valuesOrParams 为参数列表；Update: fieldNames 为 set 列表，valuesOrParams 为关键字条件；
         /// Delete、SelectByID: 两者都是关键字条件。列表都以","结尾。
         /// </summary>
         public static void PrepareParametersFromObject(object oneModel, DbDataTableInfo tableInfo, GeneralSqlType sqlType, bool bIsUpdateEmptyField,
-            ref List<IDataParameter> listParameters, out string string1, out string string2, Func<string, object, IDataParameter> makeParameter)
+            ref List<IDataParameter> listParameters, out string fieldNames, out string valuesOrParams, Func<string, object, IDataParameter> makeParameter)
         {
-            string1 = string2 = "";
+            fieldNames = valuesOrParams = "";
             if (oneModel == null) return;
 
             foreach (PropertyInfo pro in oneModel.GetType().GetProperties())
@@ -84,18 +84,18 @@ namespace Lannevio.DBAccess.Common
                 switch (sqlType)
                 {
                     case GeneralSqlType.Insert:
-                        string1 += "[" + pro.Name + "],";
-                        string2 += parameter.ParameterName + ",";
+                        fieldNames += "[" + pro.Name + "],";
+                        valuesOrParams += parameter.ParameterName + ",";
                         break;
                     case GeneralSqlType.Update:
                         if (isKey)
-                            string2 = "[" + pro.Name + "]=" + parameter.ParameterName;
+                            valuesOrParams = "[" + pro.Name + "]=" + parameter.ParameterName;
                         else
-                            string1 += "[" + pro.Name + "]=" + parameter.ParameterName + ",";
+                            fieldNames += "[" + pro.Name + "]=" + parameter.ParameterName + ",";
                         break;
                     case GeneralSqlType.Delete:
                     case GeneralSqlType.SelectByID:
-                        string2 = string1 = "[" + pro.Name + "]=" + parameter.ParameterName;
+                        valuesOrParams = fieldNames = "[" + pro.Name + "]=" + parameter.ParameterName;
                         break;
                 }
             }

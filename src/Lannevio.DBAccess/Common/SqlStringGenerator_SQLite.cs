@@ -16,9 +16,9 @@ namespace Lannevio.DBAccess.Common
         }
 
         public static void PrepareParametersFromObject(object oneModel, DbDataTableInfo tableInfo, GeneralSqlType sqlType, bool bIsUpdateEmptyField,
-            ref List<IDataParameter> listParameters, out string string1, out string string2)
+            ref List<IDataParameter> listParameters, out string fieldNames, out string valuesOrParams)
         {
-            SqlStringGenerator.PrepareParametersFromObject(oneModel, tableInfo, sqlType, bIsUpdateEmptyField, ref listParameters, out string1, out string2, MakeParameter);
+            SqlStringGenerator.PrepareParametersFromObject(oneModel, tableInfo, sqlType, bIsUpdateEmptyField, ref listParameters, out fieldNames, out valuesOrParams, MakeParameter);
         }
 
         private static IDataParameter MakeParameter(string name, object value)

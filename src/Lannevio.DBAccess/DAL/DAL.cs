@@ -22,7 +22,7 @@ namespace Lannevio.DBAccess.DAL
 
         #region abstract members
 
-        protected abstract void PrepareParametersFromObject(T oneModel, GeneralSqlType sqlType, bool bIsUpdateEmptyField, ref List<IDataParameter> listParameters, out string string1, out string string2);
+        protected abstract void PrepareParametersFromObject(T oneModel, GeneralSqlType sqlType, bool bIsUpdateEmptyField, ref List<IDataParameter> listParameters, out string fieldNames, out string valuesOrParams);
 
         protected abstract IDataParameter CreateParameter(string parameterName, object value);
 

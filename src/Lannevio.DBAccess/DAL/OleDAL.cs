@@ -75,17 +75,16 @@ namespace Lannevio.DBAccess.DAL
 
         }
         /// <summary>
-        /// Builds SQL fragments from the model's public properties. Insert fills string1 with the
-        /// column list and string2 with the parameter names. Update fills string1 with the SET list
-        /// and string2 with the key condition. Delete and SelectByID put the key condition in both.
+        /// Builds SQL fragments from the model's public properties. Insert fills fieldNames with the
+        /// column list and valuesOrParams with the parameter names. Update fills fieldNames with the SET list
+        /// and valuesOrParams with the key condition. Delete and SelectByID put the key condition in both.
         /// Properties whose names start with "_", and values that MakeParameterWithProperty drops,
         /// are skipped. OLE DB binds parameters by position, so listParameters gets exactly the
         /// parameters that are written into the statement, in the order they appear there.
         /// </summary>
-        protected override void PrepareParametersFromObject(T oneModel, GeneralSqlType sqlType, bool bIsUpdateEmptyField, ref List<IDataParameter> listParameters, out string string1, out string string2)
+        protected override void PrepareParametersFromObject(T oneModel, GeneralSqlType sqlType, bool bIsUpdateEmptyField, ref List<IDataParameter> listParameters, out string fieldNames, out string valuesOrParams)
         {
-            string strEmpty = "";
-            string1 = string2 = strEmpty;
+            fieldNames = valuesOrParams = "";
             if (oneModel == null) return;
 
             PropertyInfo[] pros = oneModel.GetType().GetProperties();
@@ -99,8 +98,8 @@ namespace Lannevio.DBAccess.DAL
                 if (pro.Name.StartsWith("_"))
                     continue;
                 object proValue = pro.GetValue(oneModel, null);
-                OleDbParameter parameter1 = MakeParameterWithProperty(proValue, bIsUpdateEmptyField);
-                if (parameter1 == null)
+                OleDbParameter parameter = MakeParameterWithProperty(proValue, bIsUpdateEmptyField);
+                if (parameter == null)
                     continue;
 
                 bool isKeyProperty = !string.IsNullOrEmpty(DataTableInfo.DbKeyFieldName) &&
@@ -112,24 +111,13 @@ namespace Lannevio.DBAccess.DAL
                 if ((sqlType == GeneralSqlType.Delete || sqlType == GeneralSqlType.SelectByID) && !isKeyProperty)
                 {
                     if (!keyFound)
-                        string2 = string1 = "[" + DataTableInfo.DbKeyFieldName + "]=" + iKey;
+                        valuesOrParams = fieldNames = "[" + DataTableInfo.DbKeyFieldName + "]=" + iKey;
                     continue;
                 }
 
                 //get keyValue 
-                Type type = proValue.GetType();
-                if (!string.IsNullOrEmpty(DataTableInfo.DbKeyFieldName) &&
-                    DataTableInfo.DbKeyFieldName.ToLower() == pros[i].Name.ToLower())
-                {
-                    if (type == (typeof(long)))
-                        iKey = (long)proValue;
-                    else if (type == (typeof(int)))
-                        iKey = (int)proValue;
-                    else if (type == (typeof(string)))
-                        iKey = (string)proValue;
-                    else
-                        iKey = proValue;
-                }
+                if (isKeyProperty)
+                    iKey = proValue;
 
                 switch (sqlType)
                 {
@@ -139,38 +127,38 @@ namespace Lannevio.DBAccess.DAL
                         if (string.IsNullOrEmpty(DataTableInfo.DbAutoIncrementFieldName)
                             || pro.Name.ToLower() != DataTableInfo.DbAutoIncrementFieldName.ToLower())
                         {
-                            string1 += "[" + pros[i].Name + "],";
-                            string2 += parameter1.ParameterName + ",";
-                            listParameters.Add(parameter1);
+                            fieldNames += "[" + pros[i].Name + "],";
+                            valuesOrParams += parameter.ParameterName + ",";
+                            listParameters.Add(parameter);
                         }
                         break;
                     #endregion
                     #region Update sqlstr
                     case GeneralSqlType.Update:
 
-                        // The key becomes the WHERE condition in string2 and is never put in the
+                        // The key becomes the WHERE condition in valuesOrParams and is never put in the
                         // SET list; its parameter is added after the SET parameters.
                         if (pros[i].Name.ToLower() != DataTableInfo.DbKeyFieldName.ToLower())
                         {
                             if (string.IsNullOrEmpty(DataTableInfo.DbAutoIncrementFieldName)
                             || pro.Name.ToLower() != DataTableInfo.DbAutoIncrementFieldName.ToLower())
                             {
-                                string1 += "[" + pros[i].Name + "]=" + parameter1.ParameterName + ",";
-                                listParameters.Add(parameter1);
+                                fieldNames += "[" + pros[i].Name + "]=" + parameter.ParameterName + ",";
+                                listParameters.Add(parameter);
                             }
                         }
                         else
                         {
-                            string2 = "[" + pros[i].Name + "]=" + parameter1.ParameterName;
-                            keyParameter = parameter1;
+                            valuesOrParams = "[" + pros[i].Name + "]=" + parameter.ParameterName;
+                            keyParameter = parameter;
                         }
                         break;
                     #endregion
                     #region Delete Select sqlstr
                     case GeneralSqlType.Delete:
                     case GeneralSqlType.SelectByID:
-                        string2 = string1 = "[" + DataTableInfo.DbKeyFieldName + "]=" + parameter1.ParameterName;
-                        listParameters.Add(parameter1);
+                        valuesOrParams = fieldNames = "[" + DataTableInfo.DbKeyFieldName + "]=" + parameter.ParameterName;
+                        listParameters.Add(parameter);
                         keyFound = true;
                         break;
                     #endregion

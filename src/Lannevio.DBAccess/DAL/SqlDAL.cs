@@ -18,9 +18,9 @@ namespace Lannevio.DBAccess.DAL
             return SqlStringGenerator_MSSql.GenerateSql(typeof(T), oneModel, sqlType, bIsUpdateEmptyField, ref paramList);
         }
 
-        protected override void PrepareParametersFromObject(T oneModel, GeneralSqlType sqlType, bool bIsUpdateEmptyField, ref List<IDataParameter> listParameters, out string string1, out string string2)
+        protected override void PrepareParametersFromObject(T oneModel, GeneralSqlType sqlType, bool bIsUpdateEmptyField, ref List<IDataParameter> listParameters, out string fieldNames, out string valuesOrParams)
         {
-            SqlStringGenerator_MSSql.PrepareParametersFromObject(oneModel, this.DataTableInfo, sqlType, bIsUpdateEmptyField, ref listParameters, out string1, out string2);
+            SqlStringGenerator_MSSql.PrepareParametersFromObject(oneModel, this.DataTableInfo, sqlType, bIsUpdateEmptyField, ref listParameters, out fieldNames, out valuesOrParams);
         }
 
         protected override IDataParameter CreateParameter(string parameterName, object value)
