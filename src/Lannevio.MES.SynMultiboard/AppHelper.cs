@@ -17,25 +17,24 @@ namespace Lannevio.MES.SynMultiboard
 {
     class AppHelper
     {
-        public static void InitializeService(string adderss)
+        public static void InitializeService(string address)
         {
             var jallanorMesbinding = new System.ServiceModel.BasicHttpBinding();
-            // 2147483647 is int.MaxValue, which lifts the default message size limits so large
-            // replies are not rejected.
-            jallanorMesbinding.MaxReceivedMessageSize = 2147483647;
-            jallanorMesbinding.MaxBufferPoolSize = 2147483647;
+            // int.MaxValue lifts the default message size limits so large replies are not rejected.
+            jallanorMesbinding.MaxReceivedMessageSize = int.MaxValue;
+            jallanorMesbinding.MaxBufferPoolSize = int.MaxValue;
             // MaxBufferSize must not exceed MaxReceivedMessageSize under buffered transfer, so
             // both stay at the same value.
-            jallanorMesbinding.MaxBufferSize = 2147483647;
-            var jallanorMesEndpointAddress = new EndpointAddress(string.Format("http://{0}/TCLMESService", adderss));
+            jallanorMesbinding.MaxBufferSize = int.MaxValue;
+            var jallanorMesEndpointAddress = new EndpointAddress(string.Format("http://{0}/TCLMESService", address));
             Proxies.TCLMESProxy = new JALLANOR.API.TCLMESService.TCLMESServiceClient(jallanorMesbinding, jallanorMesEndpointAddress);
 
 
             var binding = new System.ServiceModel.BasicHttpBinding();
-            binding.MaxReceivedMessageSize = 2147483647;
-            binding.MaxBufferPoolSize = 2147483647;
-            binding.MaxBufferSize = 2147483647;
-            var endpointAddress = new EndpointAddress(string.Format("http://{0}/LANNEVIO_MES_SERVICE", adderss));
+            binding.MaxReceivedMessageSize = int.MaxValue;
+            binding.MaxBufferPoolSize = int.MaxValue;
+            binding.MaxBufferSize = int.MaxValue;
+            var endpointAddress = new EndpointAddress(string.Format("http://{0}/LANNEVIO_MES_SERVICE", address));
             APIProxies.MESProxy = new MESAPIClient(binding, endpointAddress);
         }
         

@@ -36,8 +36,8 @@ namespace Lannevio.TORVEMEX {
                     EndpointAddress endpoint = new EndpointAddress(string.Format("http://{0}/LANNEVIO_MES_SERVICE", host));
                     BasicHttpBinding basicHttpbinding = new BasicHttpBinding();
                     //加大服务端读取消息的大小
-                    basicHttpbinding.MaxReceivedMessageSize = 2147483647;
-                    basicHttpbinding.MaxBufferPoolSize = 2147483647;
+                    basicHttpbinding.MaxReceivedMessageSize = int.MaxValue;
+                    basicHttpbinding.MaxBufferPoolSize = int.MaxValue;
                     basicHttpbinding.MaxBufferSize = int.MaxValue;
                     basicHttpbinding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
                     basicHttpbinding.ReaderQuotas.MaxArrayLength = int.MaxValue;
