@@ -75,7 +75,7 @@ namespace Lannevio.MES.SynMultiboard
             set
             {
                 m_dataFolder = value;
-                AppConfigHelper.WriteAppSettings("DataFolder", value.ToString(), "");
+                AppConfigHelper.WriteAppSettings("DataFolder", value, "");
             }
         }
 
@@ -113,7 +113,7 @@ namespace Lannevio.MES.SynMultiboard
                 return AppConfigHelper.ReadConnString("StrConn", null).SafeGetStringFromObj();
             }
             set {
-                AppConfigHelper.WriteConnString("StrConn", value.ToString(), "");
+                AppConfigHelper.WriteConnString("StrConn", value, "");
             }
         }
         #endregion

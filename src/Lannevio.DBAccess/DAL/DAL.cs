@@ -111,13 +111,13 @@ namespace Lannevio.DBAccess.DAL
             _connectionString = connectionString;
         }
 
-        public DAL(string tableName, string keyName, string autoIncreamentKeyName)
+        public DAL(string tableName, string keyName, string autoIncrementKeyName)
         {
             _dataTableInfo = new DbDataTableInfo
             {
                 DbTableName = tableName,
                 DbKeyFieldName = keyName,
-                DbAutoIncrementFieldName = autoIncreamentKeyName
+                DbAutoIncrementFieldName = autoIncrementKeyName
             };
         }
 
@@ -858,7 +858,7 @@ namespace Lannevio.DBAccess.DAL
         protected int RunSqlScript(string sqlFile)
         {
             int iRTN = -1;
-            int iFlag = 0, iErr = 0;
+            int iStatements = 0, iErr = 0;
             if (!System.IO.File.Exists(sqlFile))
             {
                 LogHelper.WriteLog(string.Format("sql file not exists!", sqlFile));
@@ -896,7 +896,7 @@ namespace Lannevio.DBAccess.DAL
                     {
                         try
                         {
-                            ++iFlag;
+                            ++iStatements;
                             // ExecuteNonQuery logs and returns -1 instead of throwing on a
                             // database error, so the negative result is what counts most failures;
                             // the catch covers errors raised before execution, such as an empty
@@ -923,11 +923,11 @@ namespace Lannevio.DBAccess.DAL
 
             // Result codes: 1 when every statement ran cleanly, 0 when no statement ran, -1 when
             // some but not all failed, -2 when every statement failed. A clean run leaves 1 in
-            // place because the next test also requires iErr == 0 with iFlag == 0.
-            if (iFlag > 0 && iErr == 0) iRTN = 1;
-            if (iFlag == 0 && iErr == 0) iRTN = 0;
-            else if (iFlag > iErr && iErr > 0) iRTN = -1;
-            else if (iFlag == iErr) iRTN = -2;
+            // place because the next test also requires iErr == 0 with iStatements == 0.
+            if (iStatements > 0 && iErr == 0) iRTN = 1;
+            if (iStatements == 0 && iErr == 0) iRTN = 0;
+            else if (iStatements > iErr && iErr > 0) iRTN = -1;
+            else if (iStatements == iErr) iRTN = -2;
             return iRTN;
         }
         #endregion
@@ -945,7 +945,7 @@ namespace Lannevio.DBAccess.DAL
 
         public static DAL<T> GetInstance(string strConn)
         {
-            DatabaseType dbType = (DatabaseType)CommonUtility.CommonMethod.SafeGetIntFromObj(CommonUtility.CommonMethod.GetAppSettingsValue("DbType"), 1);
+            DatabaseType dbType = (DatabaseType)CommonUtility.CommonMethod.SafeGetIntFromObj(CommonUtility.CommonMethod.GetAppSettingsValue("DbType"), (int)DatabaseType.SqlServer);
             DAL<T> dbInstance = null;
             string appConfigFilePath = AppDomain.CurrentDomain.BaseDirectory + "Application.config";
             if (string.IsNullOrEmpty(strConn) && File.Exists(appConfigFilePath))

@@ -326,16 +326,16 @@ namespace Lannevio.DBAccess.DAL
                         // i-th entry of tableNames is mapped to the i-th result set.
                         for (int i = 0; i < tableNames.Length; i++)
                         {
-                            string temTableName = null;
+                            string strTableName = null;
                             if (i == 0)
                             {
-                                temTableName = "Table";
+                                strTableName = "Table";
                             }
                             else
                             {
-                                temTableName = "Table" + i.ToString();
+                                strTableName = "Table" + i.ToString();
                             }
-                            adapter.TableMappings.Add(temTableName, tableNames[i]); //generate mapping
+                            adapter.TableMappings.Add(strTableName, tableNames[i]); //generate mapping
                         }
 
                     }

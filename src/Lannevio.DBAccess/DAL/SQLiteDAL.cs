@@ -228,7 +228,7 @@ namespace Lannevio.DBAccess.DAL
             using (SQLiteConnection conn = new SQLiteConnection(this.ConnectionString))
             {
                 SQLiteCommand cmd = this.CreateCommand(conn, commandType, commandText, commandParameters);
-                using (SQLiteDataAdapter adpter = new SQLiteDataAdapter(cmd))
+                using (SQLiteDataAdapter adapter = new SQLiteDataAdapter(cmd))
                 {
                     // The adapter names its result sets "Table", "Table1", "Table2" and so on;
                     // each is mapped in order to the caller's names, so the first name is applied
@@ -246,7 +246,7 @@ namespace Lannevio.DBAccess.DAL
                             {
                                 strTableName = "Table" + i.ToString();
                             }
-                            adpter.TableMappings.Add(strTableName, tableNames[i]);
+                            adapter.TableMappings.Add(strTableName, tableNames[i]);
                         }
                     }
                     DataSet dataset = new DataSet();
@@ -255,7 +255,7 @@ namespace Lannevio.DBAccess.DAL
                         conn.Open();
                         // A fill error is logged and thrown, so a failed query never comes back as
                         // an empty or partial DataSet.
-                        adpter.Fill(dataset);
+                        adapter.Fill(dataset);
                         cmd.Parameters.Clear();
                         dataset.AcceptChanges();
                     }
@@ -277,7 +277,7 @@ namespace Lannevio.DBAccess.DAL
 
         public override int ExecuteInsertSql(string insertSql)
         {
-            int iln = 0;
+            int iIdentity = 0;
             if (string.IsNullOrEmpty(insertSql))
                 throw new Exception("empty sql command.");
             else
@@ -302,7 +302,7 @@ namespace Lannevio.DBAccess.DAL
                     {
                         try
                         {
-                            iln = int.Parse(reader[0].ToString());
+                            iIdentity = int.Parse(reader[0].ToString());
                         }
                         catch
                         {
@@ -314,7 +314,7 @@ namespace Lannevio.DBAccess.DAL
                 {
                     // -1 marks a failed execution, while 0 is kept when no identity row is read or
                     // its value cannot be parsed.
-                    iln = -1;
+                    iIdentity = -1;
                     LogHelper.Error(ex.Message);
                 }
                 finally
@@ -323,7 +323,7 @@ namespace Lannevio.DBAccess.DAL
                         conn.Close();
                 }
             }
-            return iln;
+            return iIdentity;
         }
 
         public override int ExecuteNonQuery(CommandType commandType, string commandText, params IDataParameter[] commandParameters)

@@ -158,20 +158,20 @@ namespace Lannevio.DBAccess.DAL
             using (SqlConnection conn = new SqlConnection(this.ConnectionString))
             {
                 SqlCommand cmd = this.CreateCommand(conn, commandType, commandText, commandParameters);
-                using (SqlDataAdapter adpter = new SqlDataAdapter(cmd))
+                using (SqlDataAdapter adapter = new SqlDataAdapter(cmd))
                 {
                     if (tableNames != null)
                     {
                         for (int i = 0; i < tableNames.Length; i++)
                         {
-                            adpter.TableMappings.Add(i == 0 ? "Table" : "Table" + i.ToString(), tableNames[i]);
+                            adapter.TableMappings.Add(i == 0 ? "Table" : "Table" + i.ToString(), tableNames[i]);
                         }
                     }
                     DataSet dataset = new DataSet();
                     try
                     {
                         conn.Open();
-                        adpter.Fill(dataset);
+                        adapter.Fill(dataset);
                         cmd.Parameters.Clear();
                         dataset.AcceptChanges();
                     }
