@@ -76,8 +76,9 @@ namespace Lannevio.DBAccess.DAL
         }
         /// <summary>
         /// Builds SQL fragments from the model's public properties. Insert fills fieldNames with the
-        /// column list and valuesOrParams with the parameter names. Update fills fieldNames with the SET list
-        /// and valuesOrParams with the key condition. Delete and SelectByID put the key condition in both.
+        /// column list and valuesOrParams with the parameter names. Update fills fieldNames with the
+        /// SET list and valuesOrParams with the key condition. Delete and SelectByID put the key
+        /// condition in both.
         /// Properties whose names start with "_", and values that MakeParameterWithProperty drops,
         /// are skipped. OLE DB binds parameters by position, so listParameters gets exactly the
         /// parameters that are written into the statement, in the order they appear there.
