@@ -75,7 +75,7 @@ namespace Lannevio.MES.SynMultiboard
             set
             {
                 m_dataFolder = value;
-                AppConfigHelper.WriteAppSettings("DataFolder", value, "");
+                AppConfigHelper.WriteAppSettings("DataFolder", value.ToString(), "");
             }
         }
 
@@ -113,7 +113,7 @@ namespace Lannevio.MES.SynMultiboard
                 return AppConfigHelper.ReadConnString("StrConn", null).SafeGetStringFromObj();
             }
             set {
-                AppConfigHelper.WriteConnString("StrConn", value, "");
+                AppConfigHelper.WriteConnString("StrConn", value.ToString(), "");
             }
         }
         #endregion

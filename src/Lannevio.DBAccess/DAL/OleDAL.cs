@@ -137,8 +137,8 @@ namespace Lannevio.DBAccess.DAL
                     #region Update sqlstr
                     case GeneralSqlType.Update:
 
-                        // The key becomes the WHERE condition in valuesOrParams and is never put in the
-                        // SET list; its parameter is added after the SET parameters.
+                        // The key becomes the WHERE condition in valuesOrParams and is never put in
+                        // the SET list; its parameter is added after the SET parameters.
                         if (pros[i].Name.ToLower() != DataTableInfo.DbKeyFieldName.ToLower())
                         {
                             if (string.IsNullOrEmpty(DataTableInfo.DbAutoIncrementFieldName)
